@@ -1,0 +1,1 @@
+<%@ Application Inherits="LikeDislike_in_MVC.MvcApplication" %>
