@@ -27,7 +27,7 @@ namespace LikeDislike_in_MVC.Controllers
             {
                 if (db.Tbl_User.Any(a => a.Username == login.Username && a.Password == login.Password))
                 {
-                    FormsAuthentication.SetAuthCookie(login.Username, false);
+                    FormsAuthentication.SetAuthCookie(db.Tbl_User.First(a => a.Username == login.Username && a.Password == login.Password).UserID.ToString(), false);
                     return Redirect("/Post/Index");
                 }
                 else
