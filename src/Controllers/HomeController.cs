@@ -42,5 +42,10 @@ namespace LikeDislike_in_MVC.Controllers
             return View(login);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

@@ -87,5 +87,10 @@ namespace LikeDislike_in_MVC.Controllers
             
             return PartialView(db.Tbl_Post.Find(id));
         }
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

@@ -5,11 +5,6 @@ namespace LikeDislike_in_MVC.Models
     
     public class Entities : DbContext
     {
-        public Entities()
-            : base("name=Entities")
-        {
-        }
-    
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
             modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();

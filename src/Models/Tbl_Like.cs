@@ -6,8 +6,5 @@ namespace LikeDislike_in_MVC.Models
         public int PostID { get; set; }
         public int UserID { get; set; }
         public bool Like { get; set; }
-    
-        public virtual Tbl_Post Tbl_Post { get; set; }
-        public virtual Tbl_User Tbl_User { get; set; }
     }
 }
