@@ -31,7 +31,7 @@ namespace LikeDislike_in_MVC.Controllers
             {
                 if (like.Like == false)
                 {
-                    db.Tbl_Like.FirstOrDefault(a => a.PostID == id && a.UserID == UserID).Like = true;
+                    like.Like = true;
                     db.SaveChanges();
                     return PartialView("LoadPartial", db.Tbl_Post.Find(id));
                 }
@@ -57,7 +57,7 @@ namespace LikeDislike_in_MVC.Controllers
             {
                 if (like.Like == true)
                 {
-                    db.Tbl_Like.FirstOrDefault(a => a.PostID == id && a.UserID == UserID).Like = false;
+                    like.Like = false;
                     db.SaveChanges();
                     return PartialView("LoadPartial", db.Tbl_Post.Find(id));
                 }
