@@ -38,13 +38,12 @@ namespace LikeDislike_in_MVC.Controllers
             }
             if (like == null)
             {
-                Tbl_Like b = new Tbl_Like()
+                db.Tbl_Like.Add(new Tbl_Like()
                 {
                     PostID = id,
                     UserID = UserID,
                     Like = true
-                };
-                db.Tbl_Like.Add(b);
+                });
                 db.SaveChanges();
             }
             return PartialView("LoadPartial", db.Tbl_Post.Find(id));
@@ -71,13 +70,12 @@ namespace LikeDislike_in_MVC.Controllers
             }
             if (like == null)
             {
-                Tbl_Like b = new Tbl_Like()
+                db.Tbl_Like.Add(new Tbl_Like()
                 {
                     PostID = id,
                     UserID = UserID,
                     Like = false
-                };
-                db.Tbl_Like.Add(b);
+                });
                 db.SaveChanges();
             }
             return PartialView("LoadPartial", db.Tbl_Post.Find(id));
